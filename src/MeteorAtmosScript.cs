@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class MeteorAtmosScript : MonoBehaviour
+{
+	public GameObject planet;
+	public void start() {
+		// Makes this collider pass through the object tagged Atmos.
+		planet = GameObject.FindWithTag("Atmos");
+		Physics.IgnoreCollision((planet.collider as Collider), GetComponent<Collider>());
+	}
+}
