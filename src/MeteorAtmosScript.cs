@@ -5,7 +5,7 @@ using UnityEngine;
 public class MeteorAtmosScript : MonoBehaviour
 {
 	public GameObject planet;
-	public void start() {
+	public void Start() {
 		// Makes this collider pass through the object tagged Atmos.
 		planet = GameObject.FindWithTag("Atmos");
 		Physics.IgnoreCollision((planet.collider as Collider), GetComponent<Collider>());
