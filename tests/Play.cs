@@ -33,6 +33,15 @@ public abstract class Play
 
 	protected void BeginGame() => Run("frames 2", "press BEGIN GAME", "frames 1");
 
+	/// <summary>Begins the game and goes on from the shop to the given level.</summary>
+	protected void StartLevel(int level)
+	{
+		BeginGame();
+		Stats.level = 0;
+		Stats.currentStage = level - 1;
+		Run("frames 1", "press NEXT LEVEL");
+	}
+
 	/// <summary>Sends a meteor of the spawner's kind at a point, handing it the planet as the spawner does.</summary>
 	protected static GameObject Spawn(Func<PlanetGravityTest, GameObject> kind, Vector3 at)
 	{
