@@ -13,6 +13,15 @@ public class EffectsTests : Play
 		return Spawn(s => s.meteor, new Vector3(8, 0, 0));
 	}
 
+	/// <summary>Begins the game and runs the unlockable spawner's countdown out.</summary>
+	GameObject SendExtra()
+	{
+		BeginGame();
+		Find("Extras").GetComponent<UnlockableSpawnScript>().whenExtra = 1;
+		Run("frames 1");
+		return Find("extra");
+	}
+
 	void PressSpecial() => Assert.Equal("", Run("press " + Stats.specialCurrent.name));
 
 	[Fact]
@@ -88,10 +97,7 @@ public class EffectsTests : Play
 	[Fact]
 	public void ClickedExtraUnlocksOneNotOwnedAndTheExtrasMenuOffersIt()
 	{
-		BeginGame();
-		Find("Extras").GetComponent<UnlockableSpawnScript>().whenExtra = 1;
-		Run("frames 1");
-		GameObject extra = Find("extra");
+		GameObject extra = SendExtra();
 		Assert.Matches("^material[1-5]$", extra.renderer.material.name);
 		Stats.sunUnlock = Stats.mercuryUnlock = Stats.venusUnlock = Stats.earthUnlock = Stats.moonUnlock = Stats.marsUnlock = true;
 		Stats.ceresUnlock = Stats.jupiterUnlock = Stats.saturnUnlock = Stats.uranusUnlock = Stats.neptuneUnlock = Stats.plutoUnlock = true;
@@ -110,10 +116,7 @@ public class EffectsTests : Play
 	[Fact]
 	public void ExtraIsLostOnHittingThePlanet()
 	{
-		BeginGame();
-		Find("Extras").GetComponent<UnlockableSpawnScript>().whenExtra = 1;
-		Run("frames 1");
-		GameObject extra = Find("extra");
+		GameObject extra = SendExtra();
 		extra.transform.position = new Vector3(0, 1.9f, 0);
 		Run("frames 2");
 		Assert.DoesNotContain(extra, Engine.objects);
