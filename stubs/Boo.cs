@@ -26,15 +26,12 @@ namespace Boo.Lang.Runtime
 			FieldInfo field = type.GetField(name, Members);
 			if (field != null)
 			{
-				field.SetValue(target, Coerce(value, field.FieldType));
+				field.SetValue(target, value);
 				return;
 			}
 			PropertyInfo property = type.GetProperty(name, Members) ?? throw new MissingMemberException(type.Name, name);
-			property.SetValue(target, Coerce(value, property.PropertyType));
+			property.SetValue(target, value);
 		}
-
-		/// <summary>A number converted to a member's number type; anything else as it is.</summary>
-		static object Coerce(object value, Type type) => value is IConvertible && !(value is string) && type.IsPrimitive && value.GetType() != type ? Convert.ChangeType(value, type) : value;
 
 		public static object InvokeBinaryOperator(string operatorName, object lhs, object rhs)
 		{
