@@ -76,12 +76,9 @@ namespace UnityEngine
 		public GameObject gameObject { get; internal set; }
 		public Transform transform => gameObject.transform;
 		public string tag => gameObject.tag;
-		public Collider collider => gameObject.collider;
 		public Rigidbody rigidbody => gameObject.rigidbody;
 		public Renderer renderer => gameObject.renderer;
 		public GUIText guiText => gameObject.guiText;
-
-		public Component GetComponent(Type type) => gameObject.GetComponent(type);
 
 		public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
 	}

@@ -26,7 +26,6 @@ namespace UnityEngine
 	public sealed class Collision
 	{
 		public Collider collider { get; }
-		public GameObject gameObject => collider.gameObject;
 		public Transform transform => collider.transform;
 
 		internal Collision(Collider collider)
