@@ -10,7 +10,7 @@ public class MissileMovingScript : MonoBehaviour {
 	/// Adds a per-frame velocity change scaled by gravitySet and Time.deltaTime. planetObj must be
 	/// assigned before the first Update.
 	/// </summary>
-	public void Update () { GetComponent<Rigidbody>().velocity += (planetObj.transform.position + transform.position).normalized * gravitySet * Time.deltaTime; }
+	public void Update () { GetComponent<Rigidbody>().velocity += (planetObj.transform.position - transform.position).normalized * gravitySet * Time.deltaTime; }
 
 	public void OnCollisionEnter (Collision collision) { if (collision.transform.tag == "Meteor") Destroy(gameObject); }
 

@@ -163,6 +163,8 @@ public class EffectsTests : Play
 		Stats.missilesYes = false;
 		Run("frames 10");
 		Assert.NotEqual(start, missile.transform.position);
+		Vector3 planet = Find("Planet").transform.position;
+		Assert.True(Vector3.Distance(missile.transform.position, planet) < Vector3.Distance(start, planet));
 		Spawn(s => s.meteor, missile.transform.position);
 		Run("frames 1");
 		Assert.DoesNotContain(missile, Engine.objects);
