@@ -143,7 +143,7 @@ public class MeteorGravityTest : MonoBehaviour
 				SetStat(statScript, "totalDestroyed", Add(GetStat(statScript, "totalDestroyed"), 1));
 			}
 		}
-		if (Boo.Lang.Runtime.RuntimeServices.ToBool(GetStat(statScript, "planetEnd")))
+		else if (Boo.Lang.Runtime.RuntimeServices.ToBool(GetStat(statScript, "planetEnd")))
 		{
 			UnityEngine.Object.Destroy((this as Component).gameObject);
 			UnityEngine.Object.Instantiate(clickExploObj, (this as Component).transform.position, (this as Component).transform.rotation);
