@@ -2242,6 +2242,8 @@ public class PermStat4Script : MonoBehaviour
 							firstBreak = 2;
 						if(firstSpecial == 1)
 							firstSpecial = 2;
+						if(firstPlanetkiller == 1)
+							firstPlanetkiller = 2;
 						firstBuy = 1;
 						helpTimer = 1400;
 					}

@@ -2352,6 +2352,10 @@ public class PermStatScript : MonoBehaviour
 						{
 							this.firstSpecial = 2;
 						}
+						if (this.firstPlanetkiller == 1)
+						{
+							this.firstPlanetkiller = 2;
+						}
 						this.firstBuy = 1;
 						// 1400 passes, longer than the 800 used for the first-level hint.
 						this.helpTimer = 1400;
