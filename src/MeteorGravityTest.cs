@@ -136,8 +136,8 @@ public class MeteorGravityTest : MonoBehaviour
 		{
 			// Destroy is deferred until the end of the frame, so the transform can still be read
 			// to spawn the effect after this call.
-			UnityEngine.Object.Destroy((this as Component).gameObject);
-			UnityEngine.Object.Instantiate(clickExploObj, (this as Component).transform.position, (this as Component).transform.rotation);
+			UnityEngine.Object.Destroy(gameObject);
+			UnityEngine.Object.Instantiate(clickExploObj, transform.position, transform.rotation);
 			if (destroyCount)
 			{
 				SetStat(statScript, "totalDestroyed", Add(GetStat(statScript, "totalDestroyed"), 1));
@@ -145,8 +145,8 @@ public class MeteorGravityTest : MonoBehaviour
 		}
 		else if (Boo.Lang.Runtime.RuntimeServices.ToBool(GetStat(statScript, "planetEnd")))
 		{
-			UnityEngine.Object.Destroy((this as Component).gameObject);
-			UnityEngine.Object.Instantiate(clickExploObj, (this as Component).transform.position, (this as Component).transform.rotation);
+			UnityEngine.Object.Destroy(gameObject);
+			UnityEngine.Object.Instantiate(clickExploObj, transform.position, transform.rotation);
 			if (destroyCount)
 			{
 				SetStat(statScript, "totalDestroyed", Add(GetStat(statScript, "totalDestroyed"), 1));
@@ -195,7 +195,7 @@ public class MeteorGravityTest : MonoBehaviour
 			// Under special three, a click adds 8 + clickMod hits instead of 1 + clickMod. With
 			// clickHealth 3, a single click destroys the meteor.
 			clicked = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(Add(clicked, Add(8, GetStat(statScript, "clickMod"))));
-			UnityEngine.Object.Instantiate(specialThreeEff, (this as Component).transform.position, (this as Component).transform.rotation);
+			UnityEngine.Object.Instantiate(specialThreeEff, transform.position, transform.rotation);
 			// Each special three click spends 2 charge. Once the charge falls below 2, the special
 			// switches off and the charge restarts at 5.
 			SetStat(statScript, "specialCharge", Subtract(GetStat(statScript, "specialCharge"), 2));
@@ -216,16 +216,16 @@ public class MeteorGravityTest : MonoBehaviour
 		// value have no further effect.
 		if (!(clicked < clickHealth))
 		{
-			UnityEngine.Object.Instantiate(clickExploObj, (this as Component).transform.position, (this as Component).transform.rotation);
+			UnityEngine.Object.Instantiate(clickExploObj, transform.position, transform.rotation);
 			if (largeExplo)
 			{
-				UnityEngine.Object.Instantiate(exploLarge, (this as Component).transform.position, (this as Component).transform.rotation);
+				UnityEngine.Object.Instantiate(exploLarge, transform.position, transform.rotation);
 			}
 			else
 			{
-				UnityEngine.Object.Instantiate(exploSmall, (this as Component).transform.position, (this as Component).transform.rotation);
+				UnityEngine.Object.Instantiate(exploSmall, transform.position, transform.rotation);
 			}
-			UnityEngine.Object.Destroy((this as Component).gameObject);
+			UnityEngine.Object.Destroy(gameObject);
 			// destroyCount decides whether this meteor adds to totalDestroyed. This is set
 			// separately for each prefab.
 			if (destroyCount)
@@ -234,19 +234,19 @@ public class MeteorGravityTest : MonoBehaviour
 			}
 			if (Boo.Lang.Runtime.RuntimeServices.ToBool(GetStat(statScript, "specialOne")))
 			{
-				UnityEngine.Object.Instantiate(specialOneEff, (this as Component).transform.position, (this as Component).transform.rotation);
+				UnityEngine.Object.Instantiate(specialOneEff, transform.position, transform.rotation);
 			}
 			if (fracture)
 			{
 				// Fragments spawn at fixed offsets with random rotations. A spawned prefab does
 				// not carry the scene's planet reference, so each fragment is given this one.
-				GameObject frac1 = (GameObject)UnityEngine.Object.Instantiate(fractureObj, (this as Component).transform.position + fractureBy1, UnityEngine.Random.rotation);
+				GameObject frac1 = (GameObject)UnityEngine.Object.Instantiate(fractureObj, transform.position + fractureBy1, UnityEngine.Random.rotation);
 				MeteorGravityTest fractureMet1 = frac1.GetComponent<MeteorGravityTest>();
 				fractureMet1.planetObj = planetObj;
-				GameObject frac2 = (GameObject)UnityEngine.Object.Instantiate(fractureObj, (this as Component).transform.position + fractureBy2, UnityEngine.Random.rotation);
+				GameObject frac2 = (GameObject)UnityEngine.Object.Instantiate(fractureObj, transform.position + fractureBy2, UnityEngine.Random.rotation);
 				MeteorGravityTest fractureMet2 = frac2.GetComponent<MeteorGravityTest>();
 				fractureMet2.planetObj = planetObj;
-				GameObject frac3 = (GameObject)UnityEngine.Object.Instantiate(fractureObj, (this as Component).transform.position + fractureBy3, UnityEngine.Random.rotation);
+				GameObject frac3 = (GameObject)UnityEngine.Object.Instantiate(fractureObj, transform.position + fractureBy3, UnityEngine.Random.rotation);
 				MeteorGravityTest fractureMet3 = frac3.GetComponent<MeteorGravityTest>();
 				fractureMet3.planetObj = planetObj;
 				// The three fragments count as new meteors in the stats.
@@ -263,66 +263,66 @@ public class MeteorGravityTest : MonoBehaviour
 				{
 					// The text object is placed in world space and then moved to viewport
 					// coordinates, where 0 to 1 covers the screen.
-					Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-					GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-					DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-					danumt.transform.position = Viewpointpack;
+					Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+					GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+					DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+					textObject.transform.position = viewportPosition;
 					script.showText = "10 CHAIN\n   Fine";
 				}
 				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 20))
 				{
-					Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-					GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-					DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-					danumt.transform.position = Viewpointpack;
+					Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+					GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+					DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+					textObject.transform.position = viewportPosition;
 					script.showText = "20 CHAIN\n  Good";
 				}
 				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 30))
 				{
-					Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-					GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-					DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-					danumt.transform.position = Viewpointpack;
+					Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+					GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+					DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+					textObject.transform.position = viewportPosition;
 					script.showText = "30 CHAIN\n Better";
 				}
 				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 40))
 				{
-					Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-					GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-					DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-					danumt.transform.position = Viewpointpack;
+					Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+					GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+					DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+					textObject.transform.position = viewportPosition;
 					script.showText = "40 CHAIN\n   Nice";
 				}
 				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 50))
 				{
-					Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-					GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-					DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-					danumt.transform.position = Viewpointpack;
+					Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+					GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+					DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+					textObject.transform.position = viewportPosition;
 					script.showText = "50 CHAIN\n Great!";
 				}
 				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 70))
 				{
-					Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-					GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-					DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-					danumt.transform.position = Viewpointpack;
+					Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+					GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+					DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+					textObject.transform.position = viewportPosition;
 					script.showText = "70 CHAIN\nAMAZING";
 				}
 				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 90))
 				{
-					Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-					GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-					DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-					danumt.transform.position = Viewpointpack;
+					Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+					GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+					DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+					textObject.transform.position = viewportPosition;
 					script.showText = "90 CHAIN\nSTELLAR";
 				}
 				if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 100))
 				{
-					Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-					GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-					DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-					danumt.transform.position = Viewpointpack;
+					Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+					GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+					DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+					textObject.transform.position = viewportPosition;
 					script.showText = "    100 CHAIN\nASTRONOMICAL!";
 				}
 			}
@@ -376,14 +376,14 @@ public class MeteorGravityTest : MonoBehaviour
 		{
 			// A click that does not destroy an eroding meteor still spawns debris and a small
 			// explosion.
-			UnityEngine.Object.Instantiate(erodeObj, (this as Component).transform.position, (this as Component).transform.rotation);
-			UnityEngine.Object.Instantiate(exploSmall, (this as Component).transform.position, (this as Component).transform.rotation);
+			UnityEngine.Object.Instantiate(erodeObj, transform.position, transform.rotation);
+			UnityEngine.Object.Instantiate(exploSmall, transform.position, transform.rotation);
 		}
 	}
 
 	public void OnCollisionEnter(Collision collision)
 	{
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator((collision.transform as Component).tag, "Planet"))
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(collision.transform.tag, "Planet"))
 		{
 			GameObject stats = GameObject.FindWithTag("Stats");
 			object statScript = stats.GetComponent(typeof(PermStatScript));
@@ -418,9 +418,9 @@ public class MeteorGravityTest : MonoBehaviour
 				SetStat(statScript, "firstStrike", 1);
 				SetStat(statScript, "helpTimer", 1000);
 			}
-			UnityEngine.Object.Instantiate(explosionObj, (this as Component).transform.position, (this as Component).transform.rotation);
-			UnityEngine.Object.Instantiate(impact2, (this as Component).transform.position, (this as Component).transform.rotation);
-			UnityEngine.Object.Destroy((this as Component).gameObject);
+			UnityEngine.Object.Instantiate(explosionObj, transform.position, transform.rotation);
+			UnityEngine.Object.Instantiate(impact2, transform.position, transform.rotation);
+			UnityEngine.Object.Destroy(gameObject);
 			if (destroyCount)
 			{
 				SetStat(statScript, "totalDestroyed", Add(GetStat(statScript, "totalDestroyed"), 1));
@@ -438,13 +438,13 @@ public class MeteorGravityTest : MonoBehaviour
 			// so all three always agree.
 			SetStat(statScript, "population", Subtract(GetStat(statScript, "population"), DamageAmount));
 			SetStat(statScript, "totalPopLost", Add(GetStat(statScript, "totalPopLost"), DamageAmount));
-			Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-			GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-			DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-			danumt.transform.position = Viewpointpack;
+			Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+			GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+			DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+			textObject.transform.position = viewportPosition;
 			script.showText = "-" + DamageAmount;
 		}
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator((collision.transform as Component).tag, "Special1"))
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(collision.transform.tag, "Special1"))
 		{
 			GameObject stats = GameObject.FindWithTag("Stats");
 			object statScript = stats.GetComponent(typeof(PermStatScript));
@@ -455,14 +455,14 @@ public class MeteorGravityTest : MonoBehaviour
 			{
 				if (largeExplo)
 				{
-					UnityEngine.Object.Instantiate(exploLarge, (this as Component).transform.position, (this as Component).transform.rotation);
+					UnityEngine.Object.Instantiate(exploLarge, transform.position, transform.rotation);
 				}
 				else
 				{
-					UnityEngine.Object.Instantiate(exploSmall, (this as Component).transform.position, (this as Component).transform.rotation);
+					UnityEngine.Object.Instantiate(exploSmall, transform.position, transform.rotation);
 				}
-				UnityEngine.Object.Destroy((this as Component).gameObject);
-				UnityEngine.Object.Instantiate(clickExploObj, (this as Component).transform.position, (this as Component).transform.rotation);
+				UnityEngine.Object.Destroy(gameObject);
+				UnityEngine.Object.Instantiate(clickExploObj, transform.position, transform.rotation);
 				if (destroyCount)
 				{
 					SetStat(statScript, "totalDestroyed", Add(GetStat(statScript, "totalDestroyed"), 1));
@@ -472,66 +472,66 @@ public class MeteorGravityTest : MonoBehaviour
 					SetStat(statScript, "scoreMulti", Add(GetStat(statScript, "scoreMulti"), 1));
 					if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 10))
 					{
-						Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-						GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-						DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-						danumt.transform.position = Viewpointpack;
+						Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+						GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+						DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+						textObject.transform.position = viewportPosition;
 						script.showText = "10 CHAIN\n   Fine";
 					}
 					if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 20))
 					{
-						Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-						GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-						DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-						danumt.transform.position = Viewpointpack;
+						Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+						GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+						DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+						textObject.transform.position = viewportPosition;
 						script.showText = "20 CHAIN\n  Good";
 					}
 					if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 30))
 					{
-						Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-						GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-						DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-						danumt.transform.position = Viewpointpack;
+						Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+						GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+						DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+						textObject.transform.position = viewportPosition;
 						script.showText = "30 CHAIN\n Better";
 					}
 					if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 40))
 					{
-						Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-						GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-						DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-						danumt.transform.position = Viewpointpack;
+						Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+						GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+						DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+						textObject.transform.position = viewportPosition;
 						script.showText = "40 CHAIN\n   Nice";
 					}
 					if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 50))
 					{
-						Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-						GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-						DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-						danumt.transform.position = Viewpointpack;
+						Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+						GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+						DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+						textObject.transform.position = viewportPosition;
 						script.showText = "50 CHAIN\n Great!";
 					}
 					if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 70))
 					{
-						Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-						GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-						DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-						danumt.transform.position = Viewpointpack;
+						Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+						GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+						DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+						textObject.transform.position = viewportPosition;
 						script.showText = "70 CHAIN\nAMAZING";
 					}
 					if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 90))
 					{
-						Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-						GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-						DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-						danumt.transform.position = Viewpointpack;
+						Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+						GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+						DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+						textObject.transform.position = viewportPosition;
 						script.showText = "90 CHAIN\nSTELLAR";
 					}
 					if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(GetStat(statScript, "scoreMulti"), 100))
 					{
-						Vector3 Viewpointpack = Camera.main.WorldToViewportPoint((this as Component).transform.position);
-						GameObject danumt = (GameObject)UnityEngine.Object.Instantiate(textObj, (this as Component).transform.position, (this as Component).transform.rotation);
-						DamageTextScript script = danumt.GetComponent<DamageTextScript>();
-						danumt.transform.position = Viewpointpack;
+						Vector3 viewportPosition = Camera.main.WorldToViewportPoint(transform.position);
+						GameObject textObject = (GameObject)UnityEngine.Object.Instantiate(textObj, transform.position, transform.rotation);
+						DamageTextScript script = textObject.GetComponent<DamageTextScript>();
+						textObject.transform.position = viewportPosition;
 						script.showText = "    100 CHAIN\nASTRONOMICAL!";
 					}
 				}
@@ -545,11 +545,11 @@ public class MeteorGravityTest : MonoBehaviour
 				}
 				if (Boo.Lang.Runtime.RuntimeServices.ToBool(GetStat(statScript, "specialOne")))
 				{
-					UnityEngine.Object.Instantiate(specialOneEff, (this as Component).transform.position, (this as Component).transform.rotation);
+					UnityEngine.Object.Instantiate(specialOneEff, transform.position, transform.rotation);
 				}
 			}
 		}
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator((collision.transform as Component).tag, "Shield"))
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(collision.transform.tag, "Shield"))
 		{
 			GameObject stats = GameObject.FindWithTag("Stats");
 			object statScript = stats.GetComponent(typeof(PermStatScript));
@@ -559,14 +559,14 @@ public class MeteorGravityTest : MonoBehaviour
 			{
 				if (largeExplo)
 				{
-					UnityEngine.Object.Instantiate(exploLarge, (this as Component).transform.position, (this as Component).transform.rotation);
+					UnityEngine.Object.Instantiate(exploLarge, transform.position, transform.rotation);
 				}
 				else
 				{
-					UnityEngine.Object.Instantiate(exploSmall, (this as Component).transform.position, (this as Component).transform.rotation);
+					UnityEngine.Object.Instantiate(exploSmall, transform.position, transform.rotation);
 				}
-				UnityEngine.Object.Destroy((this as Component).gameObject);
-				UnityEngine.Object.Instantiate(clickExploObj, (this as Component).transform.position, (this as Component).transform.rotation);
+				UnityEngine.Object.Destroy(gameObject);
+				UnityEngine.Object.Instantiate(clickExploObj, transform.position, transform.rotation);
 				if (destroyCount)
 				{
 					SetStat(statScript, "totalDestroyed", Add(GetStat(statScript, "totalDestroyed"), 1));
