@@ -2224,7 +2224,7 @@ public class PermStat4Script : MonoBehaviour
 				{
 					// This is paid only on the first call after the level ends. For example,
 					// 500000 population gives 300 credits.
-					totalGold = (int)((float)totalGold + ((float)population * 0.0006f));
+					totalGold = (int)(totalGold + (population * 0.0006f));
 					firstMenu = false;
 					// The first time the shop opens, any tip still showing is closed. The shop tip
 					// then takes over the shared timer for 1400 calls.
@@ -2256,8 +2256,8 @@ public class PermStat4Script : MonoBehaviour
 				
 				// The cost grows by 110 per level already bought: 110 for the first, up to 660 for
 				// the sixth.
-				string gameURL12 = "Raise DAMAGE: Cost " + (((clickMod * 110) + 110));
-				if(GUI.Button(new Rect (210, 150, 150, 40), new GUIContent("" + gameURL12, "Raising your Damage will break up meteors faster. The higher this is, the less clicks it will take to destroy a meteor. At full strength, even large meteors fall apart quickly.")))
+				string buyDamageName = "Raise DAMAGE: Cost " + (((clickMod * 110) + 110));
+				if(GUI.Button(new Rect (210, 150, 150, 40), new GUIContent("" + buyDamageName, "Raising your Damage will break up meteors faster. The higher this is, the less clicks it will take to destroy a meteor. At full strength, even large meteors fall apart quickly.")))
 				{
 					// The check and the charge both read clickMod before it is raised, so the
 					// price paid is the price shown.
@@ -2290,8 +2290,8 @@ public class PermStat4Script : MonoBehaviour
 					GUI.Button(new Rect (335, 195, 25, 25), statPlus);
 				
 				// The cost runs from 100 to 600.
-				string gameURL13 = "Raise SPECIAL: Cost " + (((specialMod * 100) + 100));
-				if(GUI.Button(new Rect (440, 150, 150, 40), new GUIContent("" + gameURL13, "Raising your Special will make your special attack charge up quicker. With each upgrade, taking down a Cataclysm Level will charge your Special meter more.")))
+				string buySpecialName = "Raise SPECIAL: Cost " + (((specialMod * 100) + 100));
+				if(GUI.Button(new Rect (440, 150, 150, 40), new GUIContent("" + buySpecialName, "Raising your Special will make your special attack charge up quicker. With each upgrade, taking down a Cataclysm Level will charge your Special meter more.")))
 				{
 					if(totalGold >= (specialMod * 100) + 100 && specialMod < 6)
 					{
@@ -2320,8 +2320,8 @@ public class PermStat4Script : MonoBehaviour
 					GUI.Button(new Rect (565, 195, 25, 25), statPlus);
 				
 				// The cost runs from 150 to 900.
-				string gameURL14 = "Raise PLANET: Cost " + (((shieldMod * 150) + 150));
-				if(GUI.Button(new Rect (210, 230, 150, 40), new GUIContent("" + gameURL14, "Raising the Planet will improve its durability against meteor strikes. The higher this is, the less population that will be lost when a meteor collides with the planet.")))
+				string buyPlanetName = "Raise PLANET: Cost " + (((shieldMod * 150) + 150));
+				if(GUI.Button(new Rect (210, 230, 150, 40), new GUIContent("" + buyPlanetName, "Raising the Planet will improve its durability against meteor strikes. The higher this is, the less population that will be lost when a meteor collides with the planet.")))
 				{
 					if(totalGold >= (shieldMod * 150) + 150 && shieldMod < 6)
 					{
@@ -2350,8 +2350,8 @@ public class PermStat4Script : MonoBehaviour
 					GUI.Button(new Rect (335, 275, 25, 25), statPlus);
 				
 				// The cost runs from 80 to 480.
-				string gameURL15 = "Raise GROWTH: Cost " + (((growthMod * 80) + 80));
-				if(GUI.Button(new Rect (440, 230, 150, 40), new GUIContent("" + gameURL15, "Raising the Growth will improve the speed at which the Population increases. The higher this is, the quicker the planet's Population will grow.")))
+				string buyGrowthName = "Raise GROWTH: Cost " + (((growthMod * 80) + 80));
+				if(GUI.Button(new Rect (440, 230, 150, 40), new GUIContent("" + buyGrowthName, "Raising the Growth will improve the speed at which the Population increases. The higher this is, the quicker the planet's Population will grow.")))
 				{
 					if(totalGold >= (growthMod * 80) + 80 && growthMod < 6)
 					{

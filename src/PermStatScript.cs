@@ -2365,16 +2365,16 @@ public class PermStatScript : MonoBehaviour
 				UnityEngine.GUI.Label(new Rect(350, 120, 120, 40), RuntimeServices.op_Addition("Total Credits: ", this.totalGold));
 				// Damage costs 110 * (clickMod + 1): 110 for the first level, up to 660 for the
 				// sixth.
-				string gBuyDmgName = RuntimeServices.op_Addition("Raise DAMAGE: Cost ", (this.clickMod * 110 + 110));
+				string buyDamageName = RuntimeServices.op_Addition("Raise DAMAGE: Cost ", (this.clickMod * 110 + 110));
 				// GUI.Button is evaluated first, so the button is always drawn. The credit check
 				// and the 6-level cap only gate the purchase through short-circuit &&. A button
 				// shown with an unaffordable cost just does nothing when clicked.
-				if (UnityEngine.GUI.Button(new Rect(210, 150, 150, 40), new GUIContent(RuntimeServices.op_Addition(String.Empty, gBuyDmgName), "Raising your Damage will break up meteors faster. The higher this is, the less clicks it will take to destroy a meteor. At full strength, even large meteors fall apart quickly.")) && this.totalGold >= (this.clickMod * 110 + 110) && this.clickMod < 6)
+				if (UnityEngine.GUI.Button(new Rect(210, 150, 150, 40), new GUIContent(RuntimeServices.op_Addition(String.Empty, buyDamageName), "Raising your Damage will break up meteors faster. The higher this is, the less clicks it will take to destroy a meteor. At full strength, even large meteors fall apart quickly.")) && this.totalGold >= (this.clickMod * 110 + 110) && this.clickMod < 6)
 				{
 					// The cost is taken from the mod value before it is incremented. Reversing
 					// these two lines would charge the next level's price.
-					this.totalGold = (int)(this.totalGold - (this.clickMod * 110 + 110));
-					this.clickMod = (int)(this.clickMod + 1);
+					this.totalGold = this.totalGold - (this.clickMod * 110 + 110);
+					this.clickMod = this.clickMod + 1;
 					UnityEngine.Object.Instantiate(this.drumClick, this.transform.position, this.transform.rotation);
 				}
 				// The six 25-pixel slots show bought levels. Slot n is filled when the mod is
@@ -2410,11 +2410,11 @@ public class PermStatScript : MonoBehaviour
 					UnityEngine.GUI.Button(new Rect(335, 195, 25, 25), this.statPlus);
 				}
 				// Special costs 100 * (specialMod + 1): 100 up to 600, capped at 6 levels.
-				string gBuySpecName = RuntimeServices.op_Addition("Raise SPECIAL: Cost ", (this.specialMod * 100 + 100));
-				if (UnityEngine.GUI.Button(new Rect(440, 150, 150, 40), new GUIContent(RuntimeServices.op_Addition(String.Empty, gBuySpecName), "Raising your Special will make your special attack charge up quicker. With each upgrade, taking down a Cataclysm Level will charge your Special meter more.")) && this.totalGold >= (this.specialMod * 100 + 100) && this.specialMod < 6)
+				string buySpecialName = RuntimeServices.op_Addition("Raise SPECIAL: Cost ", (this.specialMod * 100 + 100));
+				if (UnityEngine.GUI.Button(new Rect(440, 150, 150, 40), new GUIContent(RuntimeServices.op_Addition(String.Empty, buySpecialName), "Raising your Special will make your special attack charge up quicker. With each upgrade, taking down a Cataclysm Level will charge your Special meter more.")) && this.totalGold >= (this.specialMod * 100 + 100) && this.specialMod < 6)
 				{
-					this.totalGold = (int)(this.totalGold - (this.specialMod * 100 + 100));
-					this.specialMod = (int)(this.specialMod + 1);
+					this.totalGold = this.totalGold - (this.specialMod * 100 + 100);
+					this.specialMod = this.specialMod + 1;
 					UnityEngine.Object.Instantiate(this.drumClick, this.transform.position, this.transform.rotation);
 				}
 				UnityEngine.GUI.Box(new Rect(440, 195, 25, 25), String.Empty);
@@ -2448,11 +2448,11 @@ public class PermStatScript : MonoBehaviour
 					UnityEngine.GUI.Button(new Rect(565, 195, 25, 25), this.statPlus);
 				}
 				// Planet costs 150 * (shieldMod + 1): 150 up to 900, capped at 6 levels.
-				string glBuyShpName = RuntimeServices.op_Addition("Raise PLANET: Cost ", (this.shieldMod * 150 + 150));
-				if (UnityEngine.GUI.Button(new Rect(210, 230, 150, 40), new GUIContent(RuntimeServices.op_Addition(String.Empty, glBuyShpName), "Raising the Planet will improve its durability against meteor strikes. The higher this is, the less population that will be lost when a meteor collides with the planet.")) && this.totalGold >= (this.shieldMod * 150 + 150) && this.shieldMod < 6)
+				string buyPlanetName = RuntimeServices.op_Addition("Raise PLANET: Cost ", (this.shieldMod * 150 + 150));
+				if (UnityEngine.GUI.Button(new Rect(210, 230, 150, 40), new GUIContent(RuntimeServices.op_Addition(String.Empty, buyPlanetName), "Raising the Planet will improve its durability against meteor strikes. The higher this is, the less population that will be lost when a meteor collides with the planet.")) && this.totalGold >= (this.shieldMod * 150 + 150) && this.shieldMod < 6)
 				{
-					this.totalGold = (int)(this.totalGold - (this.shieldMod * 150 + 150));
-					this.shieldMod = (int)(this.shieldMod + 1);
+					this.totalGold = this.totalGold - (this.shieldMod * 150 + 150);
+					this.shieldMod = this.shieldMod + 1;
 					UnityEngine.Object.Instantiate(this.drumClick, this.transform.position, this.transform.rotation);
 				}
 				UnityEngine.GUI.Box(new Rect(210, 275, 25, 25), String.Empty);
@@ -2487,11 +2487,11 @@ public class PermStatScript : MonoBehaviour
 				}
 				// Growth costs 80 * (growthMod + 1): 80 up to 480. Each level adds 3 people per
 				// growth tick.
-				string gBuyGrowName = RuntimeServices.op_Addition("Raise GROWTH: Cost ", (this.growthMod * 80 + 80));
-				if (UnityEngine.GUI.Button(new Rect(440, 230, 150, 40), new GUIContent(RuntimeServices.op_Addition(String.Empty, gBuyGrowName), "Raising the Growth will improve the speed at which the Population increases. The higher this is, the quicker the planet's Population will grow.")) && this.totalGold >= (this.growthMod * 80 + 80) && this.growthMod < 6)
+				string buyGrowthName = RuntimeServices.op_Addition("Raise GROWTH: Cost ", (this.growthMod * 80 + 80));
+				if (UnityEngine.GUI.Button(new Rect(440, 230, 150, 40), new GUIContent(RuntimeServices.op_Addition(String.Empty, buyGrowthName), "Raising the Growth will improve the speed at which the Population increases. The higher this is, the quicker the planet's Population will grow.")) && this.totalGold >= (this.growthMod * 80 + 80) && this.growthMod < 6)
 				{
-					this.totalGold = (int)(this.totalGold - (this.growthMod * 80 + 80));
-					this.growthMod = (int)(this.growthMod + 1);
+					this.totalGold = this.totalGold - (this.growthMod * 80 + 80);
+					this.growthMod = this.growthMod + 1;
 					UnityEngine.Object.Instantiate(this.drumClick, this.transform.position, this.transform.rotation);
 				}
 				UnityEngine.GUI.Box(new Rect(440, 275, 25, 25), String.Empty);
@@ -2606,7 +2606,7 @@ public class PermStatScript : MonoBehaviour
 				{
 					// The stage number doubles as the gameplay level value. Meteor counters are
 					// zeroed and setMeteor is raised so the next round starts fresh.
-					this.currentStage = (int)(this.currentStage + 1);
+					this.currentStage = this.currentStage + 1;
 					this.level = (this.currentStage);
 					this.firstMenu = true;
 					this.totalMeteor = 0;
@@ -2626,7 +2626,7 @@ public class PermStatScript : MonoBehaviour
 			{
 				// Each tick adds 1 + 3 * growthMod people. With growthMod 0 that is 1, and with
 				// the maximum of 6 it is 19, added every 200 passes.
-				this.population = (int)(this.population + (1 + this.growthMod * 3));
+				this.population = this.population + (1 + this.growthMod * 3);
 				// Population is capped at one million, twice the starting 500,000.
 				if (this.population > 1000000)
 				{
