@@ -109,13 +109,13 @@ public class PlanetGravityTest : MonoBehaviour
 		public void Update()
 		{
 			// A GameObject tagged Stats with a PermStatScript must exist whenever this runs.
-			// Without it gameObject is null, the GetComponent call throws, and no level spawns
+			// Without it statsObject is null, the GetComponent call throws, and no level spawns
 			// anything.
-			GameObject gameObject = GameObject.FindWithTag("Stats");
+			GameObject statsObject = GameObject.FindWithTag("Stats");
 			// stats is kept as object and read through the Boo runtime by property name. Renaming
 			// or retyping level, setMeteor, totalMeteor, showEnd, helpTimer or the first* fields
 			// on PermStatScript therefore breaks only at run time, not at compile time.
-			object stats = gameObject.GetComponent(typeof(PermStatScript));
+			object stats = statsObject.GetComponent(typeof(PermStatScript));
 			// Chooses the spawn band. With 0 the meteor appears above or below: y from 7 to 11 or
 			// -12 to -8, x from -10 to 9. With 1 it appears left or right: x from 7 to 11 or -12
 			// to -8, y from -10 to 9. Integer Random.Range excludes its upper bound, which is why
