@@ -14,7 +14,7 @@ public class AtmosIgnoreScript : MonoBehaviour
 	public int cheerLength = 0;
 	public bool cheerAgain = true;
 	public void Update() {
-		Physics.IgnoreCollision((planet.collider as Collider), GetComponent<Collider>());
+		Physics.IgnoreCollision(planet.collider, GetComponent<Collider>());
 		// The int cast truncates, so while deltaTime is under one this drops by one per frame; 230
 		// lasts about 230 frames.
 		cheerLength = (int)(cheerLength - 1*Time.deltaTime);

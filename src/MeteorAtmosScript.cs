@@ -8,6 +8,6 @@ public class MeteorAtmosScript : MonoBehaviour
 	public void Start() {
 		// Makes this collider pass through the object tagged Atmos.
 		planet = GameObject.FindWithTag("Atmos");
-		Physics.IgnoreCollision((planet.collider as Collider), GetComponent<Collider>());
+		Physics.IgnoreCollision(planet.collider, GetComponent<Collider>());
 	}
 }

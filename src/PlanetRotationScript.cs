@@ -24,7 +24,7 @@ public class PlanetRotationScript : MonoBehaviour
         // Rotating through the Rigidbody in FixedUpdate keeps the spin in step with physics
         // instead of the frame rate.
         Quaternion deltaRotation = Quaternion.Euler(eulerAngleVelocity*Time.deltaTime);
-        GetComponent<Rigidbody>().MoveRotation(((Rigidbody)GetComponent<Rigidbody>()).rotation*deltaRotation);
+        GetComponent<Rigidbody>().MoveRotation(GetComponent<Rigidbody>().rotation*deltaRotation);
     }
 
     public void Update()
